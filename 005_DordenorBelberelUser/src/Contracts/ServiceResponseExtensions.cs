@@ -1,0 +1,48 @@
+using Dordenor.Common;
+
+namespace Dordenor.Belberel.User.Contracts
+{
+    public static class ServiceResponseExtensions
+    {
+        /// <summary>
+        /// Numeric codes returned with PIN and method failures. Callers may compare against these
+        /// values, so they must stay stable and must not collide with other service error codes.
+        /// </summary>
+        public static class ErrorCodes
+        {
+            public const int PinIsNotValid = 10601;
+
+            public const int PinIsAlreadySet = 10602;
+
+            public const int MethodNotImplemented = 10603;
+        }
+
+        /// <summary>
+        /// Builds a response of type T flagged as a non-server error with code 10601 and label
+        /// "pin_is_not_valid". An optional message is passed through unchanged.
+        /// </summary>
+        public static T PinIsNotValid<T>(this ServiceError<T> @this, string message = null) where T : ServiceResponse
+        {
+            // IsServerError is false for all three helpers, so these failures are reported as
+            // caused by the request rather than by the service.
+            return ServiceError<T>.Create(@this, IsServerError: false, Code: ErrorCodes.PinIsNotValid, CodeLabel: "pin_is_not_valid", Message: message);
+        }
+
+        /// <summary>
+        /// Same as PinIsNotValid, but uses code 10602 and label "pin_is_already_set".
+        /// </summary>
+        public static T PinIsAlreadySet<T>(this ServiceError<T> @this, string message = null) where T : ServiceResponse
+        {
+            return ServiceError<T>.Create(@this, IsServerError: false, Code: ErrorCodes.PinIsAlreadySet, CodeLabel: "pin_is_already_set", Message: message);
+        }
+
+        /// <summary>
+        /// Same pattern with code 10603 and label "method_not_implemented". It is still flagged as
+        /// a non-server error.
+        /// </summary>
+        public static T MethodNotImplemented<T>(this ServiceError<T> @this, string message = null) where T : ServiceResponse
+        {
+            return ServiceError<T>.Create(@this, IsServerError: false, Code: ErrorCodes.MethodNotImplemented, CodeLabel: "method_not_implemented", Message: message);
+        }
+    }
+}

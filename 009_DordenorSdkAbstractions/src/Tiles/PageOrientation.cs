@@ -1,0 +1,15 @@
+namespace Dordenor.Sdk.Abstractions.Tiles
+{
+    public enum PageOrientation
+    {
+        /// <summary>
+        /// Portrait.
+        /// </summary>
+        Vertical,
+        Horizontal,
+        /// <summary>
+        /// Used when the orientation cannot be determined.
+        /// </summary>
+        Undefined
+    }
+}
