@@ -25,7 +25,7 @@ namespace Dordenor.Belberel.User.Contracts
         {
             // IsServerError is false for all three helpers, so these failures are reported as
             // caused by the request rather than by the service.
-            return ServiceError<T>.Create(@this, IsServerError: false, Code: ErrorCodes.PinIsNotValid, CodeLabel: "pin_is_not_valid", Message: message);
+            return ServiceError<T>.Create(@this, isTemporaryError: false, errorCode: ErrorCodes.PinIsNotValid, errorName: "pin_is_not_valid", errorMessage: message);
         }
 
         /// <summary>
@@ -33,7 +33,7 @@ namespace Dordenor.Belberel.User.Contracts
         /// </summary>
         public static T PinIsAlreadySet<T>(this ServiceError<T> @this, string message = null) where T : ServiceResponse
         {
-            return ServiceError<T>.Create(@this, IsServerError: false, Code: ErrorCodes.PinIsAlreadySet, CodeLabel: "pin_is_already_set", Message: message);
+            return ServiceError<T>.Create(@this, isTemporaryError: false, errorCode: ErrorCodes.PinIsAlreadySet, errorName: "pin_is_already_set", errorMessage: message);
         }
 
         /// <summary>
@@ -42,7 +42,7 @@ namespace Dordenor.Belberel.User.Contracts
         /// </summary>
         public static T MethodNotImplemented<T>(this ServiceError<T> @this, string message = null) where T : ServiceResponse
         {
-            return ServiceError<T>.Create(@this, IsServerError: false, Code: ErrorCodes.MethodNotImplemented, CodeLabel: "method_not_implemented", Message: message);
+            return ServiceError<T>.Create(@this, isTemporaryError: false, errorCode: ErrorCodes.MethodNotImplemented, errorName: "method_not_implemented", errorMessage: message);
         }
     }
 }

@@ -1,0 +1,8 @@
+using Dordenor.Common;
+
+namespace Dordenor.IpRestriction.Contract.Messages
+{
+	public class SetUserIpRangesResponse : ServiceResponse
+	{
+	}
+}

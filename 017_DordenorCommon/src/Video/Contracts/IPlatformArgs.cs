@@ -1,0 +1,7 @@
+namespace Dordenor.Video.Contracts
+{
+	public interface IPlatformArgs
+	{
+		string PlatformCodename { get; set; }
+	}
+}

@@ -1,0 +1,7 @@
+namespace Dordenor.Video.Contracts
+{
+	public interface IUserArgs
+	{
+		string Token { get; set; }
+	}
+}
