@@ -1,0 +1,9 @@
+using System.Threading.Tasks;
+
+namespace Dordenor.Sdk.Abstractions.AppStart
+{
+    public interface IStartActions
+    {
+        Task StartAppAsync(IBootstrap bootstrap);
+    }
+}

@@ -1,0 +1,6 @@
+namespace Dordenor.Sdk.Abstractions.Data
+{
+    public class CheckMyIpResult
+    {
+    }
+}

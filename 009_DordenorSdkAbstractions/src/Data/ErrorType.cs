@@ -1,0 +1,7 @@
+namespace Dordenor.Sdk.Abstractions.Data
+{
+    public enum ErrorType
+    {
+        Default
+    }
+}

@@ -1,0 +1,6 @@
+namespace Dordenor.Sdk.Abstractions.DataModels
+{
+    public class BaseTileDataModel
+    {
+    }
+}

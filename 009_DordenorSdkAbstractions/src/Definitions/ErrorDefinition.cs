@@ -1,0 +1,6 @@
+namespace Dordenor.Sdk.Abstractions.Definitions
+{
+    public class ErrorDefinition
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Dordenor.Sdk.Abstractions.Models
+{
+    public class SpeedTestInfo
+    {
+    }
+}

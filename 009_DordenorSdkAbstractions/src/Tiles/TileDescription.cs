@@ -1,0 +1,6 @@
+namespace Dordenor.Sdk.Abstractions.Tiles
+{
+    public class TileDescription
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Dordenor.Belberel.Tiles.Denormalization
+{
+	public class BaseTile
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Dordenor.Belberel.Tiles.Messages
+{
+	public class GetTilesArgs
+	{
+	}
+}

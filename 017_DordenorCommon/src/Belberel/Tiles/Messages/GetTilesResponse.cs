@@ -1,0 +1,8 @@
+using Dordenor.Common;
+
+namespace Dordenor.Belberel.Tiles.Messages
+{
+	public class GetTilesResponse : ServiceResponse
+	{
+	}
+}

@@ -1,0 +1,8 @@
+namespace Dordenor.Video.Contracts.Messages
+{
+	public enum ProductType
+	{
+		Svod,
+		Tvod
+	}
+}

@@ -1,0 +1,6 @@
+namespace Dordenor.Video.Contracts.Messages
+{
+	public class ProfilesContainer
+	{
+	}
+}

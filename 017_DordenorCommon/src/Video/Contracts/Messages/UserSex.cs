@@ -1,0 +1,8 @@
+namespace Dordenor.Video.Contracts.Messages
+{
+	public enum UserSex
+	{
+		Male,
+		Female
+	}
+}

@@ -1,0 +1,11 @@
+namespace Dordenor.Sdk.Portable.Sentry.Data
+{
+	public enum BreadcrumbLevel
+	{
+		Debug,
+		Info,
+		Warning,
+		Error,
+		Critical
+	}
+}

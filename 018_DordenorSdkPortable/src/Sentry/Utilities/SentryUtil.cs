@@ -1,0 +1,9 @@
+using System;
+
+namespace Dordenor.Sdk.Portable.Sentry.Utilities
+{
+	public static class SentryUtil
+	{
+		public static DateTimeOffset AppStartTime { get; set; }
+	}
+}
