@@ -19,6 +19,9 @@ namespace Dordenor.Sdk.Portable.AppStart
 			builder.RegisterType<CacheProvider>().As<ICacheProvider>().SingleInstance();
 			builder.RegisterType<SentryClient>().As<ISentryClient>().SingleInstance();
 			builder.RegisterType<SettingsManager>().As<ISettingsManager>().SingleInstance();
+			builder.RegisterType<HttpClientService>().As<IHttpClientService>().SingleInstance();
+			builder.RegisterType<CommonApiService>().As<ICommonApiService>().SingleInstance();
+			builder.RegisterType<ResponseHandler>().As<IResponseHandler>().SingleInstance();
 			builder.RegisterType<ScreenDimensionsManager>().As<IScreenDimensionsManager>().InstancePerLifetimeScope();
 			// One configuration (and one app data) object is shared by the containers of all its
 			// base types.
