@@ -14,10 +14,10 @@ namespace Dordenor.Player.Plugins.Youbora.Droid.AppStart
         {
             base.RegisterServices(builder);
 
-            // Resolved by the Youbra tracker key, with one instance per lifetime scope, so the
+            // Resolved by the Youbora tracker key, with one instance per lifetime scope, so the
             // player and plugin state are shared within a scope.
             builder.RegisterType<DroidYouboraTrackingService>()
-                .Keyed<ITrackingService>(TrackerType.Youbra)
+                .Keyed<ITrackingService>(TrackerType.Youbora)
                 .InstancePerLifetimeScope();
         }
     }

@@ -161,7 +161,7 @@ namespace Dordenor.Sdk.XF.Pages
             // scroll offsets for the next appearance.
             InitializeNativeGridViewEvents(false);
 
-            Page parent = page.Parent;
+            var parent = page.Parent;
 
             LogBreadcrumb("page.ondisappearing", new Dictionary<string, string>
             {

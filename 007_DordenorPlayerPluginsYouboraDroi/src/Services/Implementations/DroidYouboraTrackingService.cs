@@ -142,9 +142,9 @@ namespace Dordenor.Player.Plugins.Youbora.Droid.Services.Implementations
 
             plugin.Options.ContentTitle = trackingMetadata.Title;
             plugin.Options.ContentDuration = new Java.Lang.Double(trackingMetadata.DurationSeconds);
-            // Both TV channel and timeshift videos are reported as live.
-            plugin.Options.ContentIsLive = new Java.Lang.Boolean(trackingMetadata.VideoType == TrackingVideoType.TvChannel || 
-                trackingMetadata.VideoType == TrackingVideoType.Timeshift);
+            // Both live (TV channel) and live-restart (timeshift) videos are reported as live.
+            plugin.Options.ContentIsLive = new Java.Lang.Boolean(trackingMetadata.VideoType == TrackingVideoType.Live || 
+                trackingMetadata.VideoType == TrackingVideoType.LiveRestart);
             plugin.Options.ContentTitle2 = trackingMetadata.ChannelName;
             plugin.Options.Extraparam1 = trackingMetadata.Genre;
             plugin.Options.Extraparam2 = trackingMetadata.ChannelName;

@@ -1,0 +1,7 @@
+namespace Dordenor.Sdk.XF.Commands
+{
+	public interface IProxyCommandFactory
+	{
+		ProxyCommand Create(string commandName);
+	}
+}

@@ -1,0 +1,7 @@
+namespace Dordenor.Sdk.XF.Controllers
+{
+	public interface IAppearing
+	{
+		void OnAppearing();
+	}
+}

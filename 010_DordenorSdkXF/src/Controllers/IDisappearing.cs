@@ -1,0 +1,7 @@
+namespace Dordenor.Sdk.XF.Controllers
+{
+	public interface IDisappearing
+	{
+		void OnDisappearing();
+	}
+}

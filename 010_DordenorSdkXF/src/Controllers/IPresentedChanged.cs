@@ -1,0 +1,7 @@
+namespace Dordenor.Sdk.XF.Controllers
+{
+	public interface IPresentedChanged
+	{
+		void OnPresentedChanged(bool isPresented);
+	}
+}

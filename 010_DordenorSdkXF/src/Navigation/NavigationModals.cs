@@ -1,0 +1,8 @@
+using Dordenor.Sdk.XF.Services;
+
+namespace Dordenor.Sdk.XF.Navigation
+{
+	public class NavigationModals : NavigationBase, INavigationModals
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Dordenor.Sdk.XF.Services
+{
+	public interface INavigationModals : INavigationEvents
+	{
+	}
+}

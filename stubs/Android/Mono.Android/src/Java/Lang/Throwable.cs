@@ -1,0 +1,27 @@
+// Stand-in for java.lang.Throwable as Mono.Android binds it: a managed exception that is also the peer
+// of a Java object. The bindings read a Throwable's handle through a cast to Java.Lang.Object, which
+// the explicit conversion here gives them.
+using System;
+using Android.Runtime;
+
+namespace Java.Lang
+{
+    public class Throwable : System.Exception, IJavaObject
+    {
+        public Throwable(string message) : base(message)
+        {
+            Handle = JNIEnv.NewObject("java/lang/Throwable");
+        }
+
+        public IntPtr Handle { get; private set; }
+
+        public static explicit operator Object(Throwable value)
+            => value == null ? null : new Object(value.Handle, JniHandleOwnership.DoNotTransfer);
+
+        public void Dispose()
+        {
+            JNIEnv.DeleteGlobalRef(Handle);
+            Handle = IntPtr.Zero;
+        }
+    }
+}
