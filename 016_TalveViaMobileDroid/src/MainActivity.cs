@@ -96,3 +96,11 @@ namespace TalveVia.Mobile.Droid
         }
     }
 }
+
+namespace Belberel.Sdk.XF.Infrastructure
+{
+}
+
+namespace Dordenor.Sdk.App.Portable.AppModel
+{
+}

@@ -68,7 +68,7 @@ namespace TalveVia.Mobile.AppStart
 
             // Currency configurations are keyed by language code and must be resolved with that
             // key.
-            builder.RegisterType<TalveViaArabicCurrencyConfiguration>().Keyed<ICurrencyConfiguration>("de")
+            builder.RegisterType<TalveViaArabicCurrencyConfiguration>().Keyed<ICurrencyConfiguration>(TalveViaArabicCurrencyConfiguration.Culture)
                    .SingleInstance();
 
             builder.RegisterType<TalveViaEnglishCurrencyConfiguration>().Keyed<ICurrencyConfiguration>("en")

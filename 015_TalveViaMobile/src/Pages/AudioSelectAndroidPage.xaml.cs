@@ -8,7 +8,6 @@ using Xamarin.Forms.Xaml;
 
 namespace TalveVia.Mobile.Pages
 {
-    [XamlFilePath("Pages\\AudioSelectAndroidPage.xaml")]
     public partial class AudioSelectAndroidPage : BasePopupPage
     {
         /// <summary>

@@ -123,3 +123,7 @@ namespace TalveVia.Mobile.Resources
         };
     }
 }
+
+namespace Dordenor.Sdk.XF.Extension
+{
+}

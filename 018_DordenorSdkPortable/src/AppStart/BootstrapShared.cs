@@ -74,8 +74,13 @@ namespace Dordenor.Sdk.Portable.AppStart
 				cacheProvider.ApplicationName = appSettings.AppName;
 		}
 
+		/// <summary>
+		/// The environment variable API_HOST, when set, replaces the API host of the settings first.
+		/// </summary>
 		protected async Task ConfigureUsingScopeAsync(AppSettings appSettings, IStartupModule[] modules)
 		{
+			if (!string.IsNullOrEmpty(Environment.GetEnvironmentVariable("API_HOST")))
+				appSettings.UpdateApiHost(Environment.GetEnvironmentVariable("API_HOST"));
 			using (ILifetimeScope scope = AppContainer.Container.BeginLifetimeScope())
 			{
 				await ConfigureModulesAsync(scope, appSettings, modules);

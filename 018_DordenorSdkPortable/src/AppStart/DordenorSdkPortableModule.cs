@@ -22,6 +22,7 @@ namespace Dordenor.Sdk.Portable.AppStart
 			builder.RegisterType<HttpClientService>().As<IHttpClientService>().SingleInstance();
 			builder.RegisterType<CommonApiService>().As<ICommonApiService>().SingleInstance();
 			builder.RegisterType<ResponseHandler>().As<IResponseHandler>().SingleInstance();
+			builder.RegisterType<TokenManager>().As<ITokenManager>().SingleInstance();
 			builder.RegisterType<ScreenDimensionsManager>().As<IScreenDimensionsManager>().InstancePerLifetimeScope();
 			// One configuration (and one app data) object is shared by the containers of all its
 			// base types.

@@ -14,7 +14,7 @@ namespace TalveVia.Mobile.Services.Implementations
 
         protected override IDictionary<string, CurrencySettings> CurrencyMap { get; } = new Dictionary<string, CurrencySettings>
         {
-            { "PLN", new CurrencySettings("PLN", "PLN", Culture) { PositivePattern = CurrencyPositivePattern.After } },
+            { "PLN", new CurrencySettings("PLN", "PLN", Culture) { PositivePattern = CurrencyPositivePattern.ValueSpaceSymbol } },
             { "EUR", new CurrencySettings("EUR", "€", Culture) },
             { "USD", new CurrencySettings("USD", "US$", Culture) },
         };

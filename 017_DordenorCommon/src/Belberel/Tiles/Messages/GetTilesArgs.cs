@@ -2,5 +2,6 @@ namespace Dordenor.Belberel.Tiles.Messages
 {
 	public class GetTilesArgs
 	{
+		public string CollectionCodename { get; set; }
 	}
 }

@@ -2,8 +2,9 @@
 // here, so the main looper runs on a thread of its own, started on first use and kept for the
 // process. Work posted to it runs one item at a time, in order; that thread's
 // SynchronizationContext posts back to the loop, so an await started on the main thread resumes on
-// it, as on Android. An exception escaping a posted item is printed as Android's log prints a crash
-// of the main thread, and the loop goes on.
+// it, as on Android. An exception escaping a posted item goes to AndroidEnvironment's
+// UnhandledExceptionRaiser and, unless handled there, is printed as Android's log prints a crash of
+// the main thread; the loop goes on.
 using System;
 using System.Collections.Concurrent;
 using System.Threading;
@@ -44,7 +45,8 @@ namespace Android.OS
                 }
                 catch (Exception e)
                 {
-                    Console.Error.WriteLine($"FATAL EXCEPTION: main{System.Environment.NewLine}{e}");
+                    if (!Runtime.AndroidEnvironment.Raise(e))
+                        Console.Error.WriteLine($"FATAL EXCEPTION: main{System.Environment.NewLine}{e}");
                 }
             }
         }

@@ -1,0 +1,8 @@
+using Xamarin.Forms;
+
+namespace Dordenor.Sdk.XF.Controls
+{
+	public class ExtendedButton : Button
+	{
+	}
+}

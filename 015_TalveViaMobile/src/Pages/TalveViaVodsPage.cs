@@ -1,0 +1,8 @@
+using Dordenor.Sdk.XF.Pages;
+
+namespace TalveVia.Mobile.Pages
+{
+    public class TalveViaVodsPage : BaseContentPage
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace Belberel.Sdk.Abstractions.Data
+{
+	public class PlayerModel
+	{
+		public AssetDetails AssetDetails { get; set; }
+	}
+}

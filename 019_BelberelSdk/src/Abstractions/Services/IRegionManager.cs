@@ -1,0 +1,9 @@
+namespace Belberel.Sdk.Abstractions.Services
+{
+	/// <summary>
+	/// The user's region as the backend sees it.
+	/// </summary>
+	public interface IRegionManager
+	{
+	}
+}

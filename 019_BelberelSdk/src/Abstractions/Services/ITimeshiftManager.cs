@@ -1,0 +1,9 @@
+namespace Belberel.Sdk.Abstractions.Services
+{
+	/// <summary>
+	/// Timeshift of live assets.
+	/// </summary>
+	public interface ITimeshiftManager
+	{
+	}
+}

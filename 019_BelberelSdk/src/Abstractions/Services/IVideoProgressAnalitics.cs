@@ -1,0 +1,9 @@
+namespace Belberel.Sdk.Abstractions.Services
+{
+	/// <summary>
+	/// Reports how far the user watched.
+	/// </summary>
+	public interface IVideoProgressAnalitics
+	{
+	}
+}

@@ -1,0 +1,8 @@
+using Dordenor.Sdk.XF.Pages;
+
+namespace DordenorGo.Sdk.XF.Pages
+{
+	public class PriceListPage : BaseContentPage
+	{
+	}
+}

@@ -1,0 +1,14 @@
+// Stand-in for com.facebook.FacebookCallback: how a login answers.
+using Android.Runtime;
+
+namespace Xamarin.Facebook
+{
+    public interface IFacebookCallback : IJavaObject
+    {
+        void OnCancel();
+
+        void OnError(FacebookException error);
+
+        void OnSuccess(Java.Lang.Object result);
+    }
+}
