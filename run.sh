@@ -3,8 +3,12 @@
 # of the start) with API_HOST pointing at it; stops the server when the host ends.
 set -euo pipefail
 cd "$(dirname "$0")"
-dotnet build stubs/ApiServer/ApiServer.csproj -nologo -v q -clp:ErrorsOnly
-dotnet build stubs/DroidHost/DroidHost.csproj -nologo -v q -clp:ErrorsOnly
+for project in stubs/ApiServer/ApiServer.csproj stubs/DroidHost/DroidHost.csproj; do
+    if ! output=$(dotnet build "$project" -nologo -v q 2>&1); then
+        echo "$output"
+        exit 1
+    fi
+done
 port=$(python3 -c 'import socket; s = socket.socket(); s.bind(("127.0.0.1", 0)); print(s.getsockname()[1])')
 dotnet stubs/ApiServer/bin/Debug/net10.0/ApiServer.dll --urls "http://127.0.0.1:$port" &
 server=$!

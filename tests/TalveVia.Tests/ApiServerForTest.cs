@@ -13,6 +13,7 @@ namespace TalveVia.Tests
     public sealed class ApiServerForTest : IAsyncDisposable
     {
         private readonly WebApplication app;
+        private bool stopped;
 
         private ApiServerForTest(WebApplication app)
         {
@@ -30,8 +31,14 @@ namespace TalveVia.Tests
             return new ApiServerForTest(app);
         }
 
+        /// <summary>
+        /// Stops the server; later calls do nothing.
+        /// </summary>
         public async ValueTask DisposeAsync()
         {
+            if (stopped)
+                return;
+            stopped = true;
             await app.StopAsync();
             await app.DisposeAsync();
         }

@@ -233,6 +233,12 @@ namespace TalveVia.Tests
 
         public bool IsBackgroundPlaybackNotificationEnabled { get; set; }
 
+        public IReadOnlyList<string> AudioTracks { get; set; } = new List<string>();
+
+        public List<int> SelectedAudioTracks { get; } = new List<int>();
+
+        public void SelectAudioTrack(int index) => SelectedAudioTracks.Add(index);
+
         public event EventHandler<AssetDetails> AssetLoaded;
 
         public event EventHandler<PlaybackEvent> PlaybackEventRaised;

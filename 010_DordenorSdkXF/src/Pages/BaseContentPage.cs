@@ -21,6 +21,8 @@ namespace Dordenor.Sdk.XF.Pages
 
 		public string AnaliticsPageName { get; set; }
 
+		protected virtual bool IsPopup => false;
+
 		public void SetNavigationParameter(object parameter)
 		{
 			actions.SetNavigationParameter(parameter);
@@ -45,10 +47,10 @@ namespace Dordenor.Sdk.XF.Pages
 
 		protected override bool OnBackButtonPressed()
 		{
-			return actions.OnBackButtonPressed(() => base.OnBackButtonPressed());
+			return actions.OnBackButtonPressed(() => base.OnBackButtonPressed(), IsPopup);
 		}
 
-		public void Dispose()
+		public virtual void Dispose()
 		{
 			Dispose(true);
 			GC.SuppressFinalize(this);

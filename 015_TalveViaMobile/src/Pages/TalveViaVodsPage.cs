@@ -1,8 +1,85 @@
+using Belberel.Sdk.Abstractions.Models;
+using Belberel.Sdk.Portable.Models;
 using Dordenor.Sdk.XF.Pages;
+using DordenorGo.Sdk.Abstractions.DataModels;
+using DordenorGo.Sdk.XF.Controllers;
+using DordenorGo.Sdk.XF.Resources;
+using FFImageLoading.Forms;
+using TalveVia.Mobile.Views;
+using Xamarin.Forms;
 
 namespace TalveVia.Mobile.Pages
 {
+    /// <summary>
+    /// The VOD catalogue: a rail of banners over the tiles of the collection, with the app's logo
+    /// as the navigation bar's title.
+    /// </summary>
     public class TalveViaVodsPage : BaseContentPage
     {
+        public TalveViaVodsPage()
+        {
+            AnaliticsPageName = "Vods screen";
+            BindingContext = GetDependency<VodsController>();
+            NavigationPage.SetTitleView(this, new TitleContentView());
+            SetDynamicResource(StyleProperty, DordenorGoStyle.PageStyle);
+
+            var banners = new StackLayout { Orientation = StackOrientation.Horizontal };
+            BindableLayout.SetItemTemplate(banners, new DataTemplate(() =>
+            {
+                // The gradient overlay is shown only on banners that ask for it.
+                var gradient = new BoxView
+                {
+                    Background = new LinearGradientBrush(new GradientStopCollection
+                    {
+                        new GradientStop(Color.Transparent, 0.5f),
+                        new GradientStop(Color.Black, 1f)
+                    }, new Point(0, 0), new Point(0, 1))
+                };
+                gradient.SetBinding(IsVisibleProperty, nameof(BannerTileModel.IsGradientVisible));
+                return CreateTile(nameof(IBannerTileModel.Title), nameof(IBannerTileModel.ImageUrl), 300, 170, gradient);
+            }));
+            banners.SetBinding(BindableLayout.ItemsSourceProperty, nameof(VodsController.Banners));
+
+            var tiles = new FlexLayout { Wrap = FlexWrap.Wrap, JustifyContent = FlexJustify.SpaceAround };
+            BindableLayout.SetItemTemplate(tiles, new DataTemplate(() =>
+                CreateTile(nameof(AssetTileDataModel.Title), nameof(AssetTileDataModel.ImageUrl), 160, 90, null)));
+            tiles.SetBinding(BindableLayout.ItemsSourceProperty, nameof(VodsController.Tiles));
+
+            Content = new ScrollView
+            {
+                Content = new StackLayout
+                {
+                    Children =
+                    {
+                        new ScrollView { Orientation = ScrollOrientation.Horizontal, Content = banners },
+                        tiles
+                    }
+                }
+            };
+        }
+
+        private static View CreateTile(string titlePath, string imageUrlPath, double width, double imageHeight, View overlay)
+        {
+            var image = new CachedImage { Aspect = Aspect.AspectFill, HeightRequest = imageHeight };
+            image.SetBinding(Image.SourceProperty, imageUrlPath);
+            var picture = new Grid { Children = { image } };
+            if (overlay != null)
+                picture.Children.Add(overlay);
+
+            var title = new Label { Margin = 8 };
+            title.SetDynamicResource(StyleProperty, DordenorGoStyle.LabelTextStyle);
+            title.SetBinding(Label.TextProperty, titlePath);
+
+            var tile = new Frame
+            {
+                Padding = 0,
+                Margin = 4,
+                WidthRequest = width,
+                IsClippedToBounds = true,
+                Content = new StackLayout { Spacing = 0, Children = { picture, title } }
+            };
+            tile.SetDynamicResource(StyleProperty, DordenorGoStyle.TileFrameStyle);
+            return tile;
+        }
     }
 }

@@ -23,6 +23,8 @@ namespace Dordenor.Sdk.Portable.AppStart
 			builder.RegisterType<CommonApiService>().As<ICommonApiService>().SingleInstance();
 			builder.RegisterType<ResponseHandler>().As<IResponseHandler>().SingleInstance();
 			builder.RegisterType<TokenManager>().As<ITokenManager>().SingleInstance();
+			builder.RegisterType<TilesApiService>().As<ITilesApiService>().SingleInstance();
+			builder.RegisterType<ProductsApiService>().As<IProductsApiService>().SingleInstance();
 			builder.RegisterType<ScreenDimensionsManager>().As<IScreenDimensionsManager>().InstancePerLifetimeScope();
 			// One configuration (and one app data) object is shared by the containers of all its
 			// base types.

@@ -7,7 +7,8 @@ using Dordenor.Sdk.Abstractions.Services;
 namespace Dordenor.Sdk.Portable.Services.Implementations
 {
 	/// <summary>
-	/// Failures without an error action of their own are shown to the user as a toast.
+	/// Failures without an error action of their own are shown to the user as a toast: the API's
+	/// message, or "sdk.connectionError" when no readable answer came (the wrapper keeps why).
 	/// </summary>
 	public class ResponseHandler : IResponseHandler
 	{
@@ -24,7 +25,7 @@ namespace Dordenor.Sdk.Portable.Services.Implementations
 			where T : ServiceResponse
 		{
 			if (response.IsResponseError || response.Response == null)
-				return responseErrorAction?.Invoke() ?? ShowError(response.ErrorMessage ?? stringsService.Format("sdk.connectionError"));
+				return responseErrorAction?.Invoke() ?? ShowError(stringsService.Format("sdk.connectionError"));
 			if (!response.Response.Result.IsSuccess)
 				return apiErrorAction?.Invoke() ?? ShowError(GetErrorMessageBaseOnResponse(response.Response.Result));
 			return apiSuccessAction();

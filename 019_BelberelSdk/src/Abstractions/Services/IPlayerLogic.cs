@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using Belberel.Sdk.Abstractions.Data;
 
 namespace Belberel.Sdk.Abstractions.Services
@@ -14,6 +15,13 @@ namespace Belberel.Sdk.Abstractions.Services
 		object Player { get; }
 
 		bool IsBackgroundPlaybackNotificationEnabled { get; set; }
+
+		/// <summary>
+		/// The names of the audio tracks of the loaded asset, in the player's order.
+		/// </summary>
+		IReadOnlyList<string> AudioTracks { get; }
+
+		void SelectAudioTrack(int index);
 
 		event EventHandler<AssetDetails> AssetLoaded;
 

@@ -5,5 +5,6 @@ namespace Belberel.Sdk.Abstractions.Services
 	/// </summary>
 	public interface IRegionManager
 	{
+		string RegionCodename { get; set; }
 	}
 }

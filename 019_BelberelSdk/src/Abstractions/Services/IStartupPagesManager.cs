@@ -8,5 +8,11 @@ namespace Belberel.Sdk.Abstractions.Services
 	public interface IStartupPagesManager
 	{
 		PageConfiguration MainPage { get; }
+
+		PageConfiguration BlockedDevicePage { get; }
+
+		PageConfiguration AppUpdatePage { get; }
+
+		PageConfiguration CookiePolicyPage { get; }
 	}
 }

@@ -13,6 +13,10 @@ namespace Belberel.Sdk.Portable.AppStart
 		protected override void RegisterServices(ContainerBuilder builder)
 		{
 			base.RegisterServices(builder);
+			builder.RegisterType<BootstrapApiService>().As<IBootstrapApiService>().SingleInstance();
+			builder.RegisterType<RegionManager>().As<IRegionManager>().SingleInstance();
+			builder.RegisterType<UserManager>().As<IUserManager>().SingleInstance();
+			builder.RegisterType<UserPinCodeApiService>().As<IUserPinCodeApiService>().SingleInstance();
 			builder.RegisterType<CurrencyFormatter>().As<ICurrencyFormatter>().InstancePerLifetimeScope();
 			builder.RegisterType<PluralTextService>().As<IPluralTextService>().SingleInstance();
 			builder.RegisterType<PlayerModelUpdater>().As<IPlayerModelUpdater>().InstancePerLifetimeScope();

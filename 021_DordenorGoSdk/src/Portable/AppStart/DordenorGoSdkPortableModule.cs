@@ -14,6 +14,7 @@ namespace DordenorGo.Sdk.Portable.AppStart
 		{
 			base.RegisterServices(builder);
 			builder.RegisterType<MetadataService>().As<IMetadataService>().SingleInstance();
+			builder.RegisterType<BannersApiService>().As<IBannersApiService>().SingleInstance();
 			builder.RegisterType<BannerDataService>().Keyed<IBannerDataService>(BannerDataServiceType.Main).InstancePerLifetimeScope();
 			builder.RegisterType<BannerPrgDataService>().Keyed<IBannerDataService>(BannerDataServiceType.Prg).InstancePerLifetimeScope();
 			builder.RegisterType<BannerVodDataService>().Keyed<IBannerDataService>(BannerDataServiceType.Vod).InstancePerLifetimeScope();

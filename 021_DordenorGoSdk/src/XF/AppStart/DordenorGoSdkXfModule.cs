@@ -1,4 +1,5 @@
 using Autofac;
+using Belberel.Sdk.Abstractions.Services;
 using Dordenor.Sdk.Portable.AppStart;
 using DordenorGo.Sdk.Abstractions.Infrastructure;
 using DordenorGo.Sdk.Abstractions.Services;
@@ -20,6 +21,9 @@ namespace DordenorGo.Sdk.XF.AppStart
 			builder.RegisterType<SearchController>().InstancePerLifetimeScope();
 			builder.RegisterType<PinChangeController>().InstancePerLifetimeScope();
 			builder.RegisterType<AudioSelectController>().InstancePerLifetimeScope();
+			builder.RegisterType<VodsController>().InstancePerLifetimeScope();
+			builder.RegisterType<PriceListController>().InstancePerLifetimeScope();
+			builder.RegisterType<StartupPagesManager>().As<IStartupPagesManager>().SingleInstance();
 			builder.RegisterType<FormsPagesConfigurationManager>().As<IPagesConfigurationManager>().SingleInstance();
 			builder.RegisterInstance(new PagesConfig(typeof(PriceListPage))).Keyed<IPagesConfig>("PriceListPage");
 		}

@@ -37,5 +37,11 @@ namespace DordenorGo.Sdk.XF.AppStart
 		}
 
 		protected override PageConfiguration MainPage => startupPagesManager.MainPage;
+
+		protected override PageConfiguration BlockedDevicePage => startupPagesManager.BlockedDevicePage;
+
+		protected override PageConfiguration AppUpdatePage => startupPagesManager.AppUpdatePage;
+
+		protected override PageConfiguration CookiePolicyPage => startupPagesManager.CookiePolicyPage;
 	}
 }

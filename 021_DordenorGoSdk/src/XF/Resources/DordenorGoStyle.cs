@@ -1,4 +1,5 @@
 using Xamarin.Forms;
+using Xamarin.Forms.Internals;
 
 namespace DordenorGo.Sdk.XF.Resources
 {
@@ -72,11 +73,54 @@ namespace DordenorGo.Sdk.XF.Resources
 		public const string ColorPlayerInfoPanelBg = nameof(ColorPlayerInfoPanelBg);
 		public const string ColorLiveAssetBg = nameof(ColorLiveAssetBg);
 
+		// Styles
+		public const string PageStyle = nameof(PageStyle);
+		public const string LabelSubHeaderStyle = nameof(LabelSubHeaderStyle);
+		public const string LabelTextStyle = nameof(LabelTextStyle);
+		public const string TileFrameStyle = nameof(TileFrameStyle);
+
+		/// <summary>
+		/// The values here are the SDK's defaults; a subclass sets its own after this constructor.
+		/// The styles read every value through DynamicResource, so they show the values set last.
+		/// </summary>
 		public DordenorGoStyle(params ResourceDictionary[] mergedResources)
 		{
 			foreach (ResourceDictionary resources in mergedResources)
 				MergedDictionaries.Add(resources);
 			InitFonts();
+
+			this[TileCornerRadius] = 4f;
+			this[LabelSubHeaderFontSize] = 14.0;
+			this[LabelSubHeaderTextColor] = TryGetValue(ColorText, out object textColor) ? textColor : Color.White;
+
+			this[AgeRating0Color] = Color.FromHex("#4CAF50");
+			this[AgeRating10Color] = Color.FromHex("#2196F3");
+			this[AgeRating11Color] = Color.FromHex("#2196F3");
+			this[AgeRating12Color] = Color.FromHex("#FFC107");
+			this[AgeRating13Color] = Color.FromHex("#FFC107");
+			this[AgeRating14Color] = Color.FromHex("#FF9800");
+			this[AgeRating15Color] = Color.FromHex("#FF9800");
+			this[AgeRating16Color] = Color.FromHex("#F44336");
+			this[AgeRating17Color] = Color.FromHex("#F44336");
+			this[AgeRating18Color] = Color.FromHex("#B71C1C");
+
+			Add(PageStyle, CreateStyle<Page>((VisualElement.BackgroundColorProperty, ColorBg)));
+			Add(LabelSubHeaderStyle, CreateStyle<Label>(
+				(Label.FontFamilyProperty, FontMedium),
+				(Label.FontSizeProperty, LabelSubHeaderFontSize),
+				(Label.TextColorProperty, LabelSubHeaderTextColor)));
+			Add(LabelTextStyle, CreateStyle<Label>((Label.FontFamilyProperty, FontRegular), (Label.TextColorProperty, ColorText)));
+			Add(TileFrameStyle, CreateStyle<Frame>(
+				(Frame.CornerRadiusProperty, TileCornerRadius),
+				(VisualElement.BackgroundColorProperty, ColorCardsBg)));
+		}
+
+		private static Style CreateStyle<T>(params (BindableProperty Property, string Key)[] setters)
+		{
+			var style = new Style(typeof(T));
+			foreach ((BindableProperty property, string key) in setters)
+				style.Setters.Add(new Setter { Property = property, Value = new DynamicResource(key) });
+			return style;
 		}
 
 		/// <summary>

@@ -1,7 +1,8 @@
 // Stand-in for the Android platform services of Xamarin.Forms. The main thread is the stand-in's
 // main looper (see Android.OS.Looper): BeginInvokeOnMainThread posts there, so work runs in order
 // on one thread and an await begun on it resumes on it. Timers tick on the main thread until their
-// callback answers false. Opening a URI or quitting prints what Android would do.
+// callback answers false. The application store is its isolated storage. Opening a URI or quitting
+// prints what Android would do.
 using System;
 using System.IO;
 using System.Net.Http;
@@ -65,7 +66,7 @@ namespace Xamarin.Forms.Platform.Android
             return response.IsSuccessStatusCode ? await response.Content.ReadAsStreamAsync(cancellationToken).ConfigureAwait(false) : null;
         }
 
-        public IIsolatedStorageFile GetUserStoreForApplication() => throw new NotSupportedException("The stand-in has no application store.");
+        public IIsolatedStorageFile GetUserStoreForApplication() => new AndroidIsolatedStorageFile();
 
         public void OpenUriAction(Uri uri) => Console.WriteLine($"Open URI: {uri}");
 
