@@ -11,11 +11,11 @@ using Belberel.Sdk.XF.AppStart;
 using Belberel.Sdk.XF.Controls;
 using Belberel.Social.XF.AppStart;
 using Dordenor.Sdk.Abstractions.AppStart;
+using Dordenor.Sdk.Abstractions.Services;
 using Dordenor.Sdk.App.XF.DroidStart;
 using Dordenor.Sdk.Lib.Droid.AppStart;
 using Dordenor.Sdk.Portable.AppStart;
 using Dordenor.Sdk.Portable.Infrastructure;
-using Dordenor.Sdk.Abstractions.Services;
 using Dordenor.Sdk.XF.AppStart;
 using Dordenor.Sdk.XF.Controllers;
 using Dordenor.Sdk.XF.Controls;
@@ -24,13 +24,13 @@ using DordenorGo.Sdk.Portable.AppStart;
 using DordenorGo.Sdk.XF.AppStart;
 using DordenorGo.Sdk.XF.Pages;
 using DordenorGo.Sdk.XF.Resources;
+using FFImageLoading.Forms;
 using TalveVia.Mobile;
 using TalveVia.Mobile.AppStart;
 using TalveVia.Mobile.Droid;
 using TalveVia.Mobile.Pages;
 using TalveVia.Mobile.Views;
 using TalveVia.Tests.Sdk;
-using FFImageLoading.Forms;
 using Xamarin.Forms;
 using Xunit;
 
@@ -162,7 +162,7 @@ namespace TalveVia.Tests
             Assert.Equal("1234", server.Data.Users[0].Pin);
             Assert.Equal("Your PIN has been changed", await SaveAsync("1234", "5678"));
             Assert.Equal("5678", server.Data.Users[0].Pin);
-            Assert.True(string.IsNullOrEmpty(oldPin.Text) && string.IsNullOrEmpty(newPin.Text));
+            await SdkXfEngine.WaitUntilAsync(() => string.IsNullOrEmpty(oldPin.Text) && string.IsNullOrEmpty(newPin.Text));
 
             // On Android a focused PIN field opens a spacer of the space the form leaves plus half the page
             // (no platform lays the page out here).
@@ -200,15 +200,19 @@ namespace TalveVia.Tests
             Page[] pages = main.Children.Cast<NavigationPage>().Select(tab => tab.RootPage).ToArray();
             Assert.Equal(new[] { typeof(TalveViaVodsPage), typeof(TalveViaVodsPage), typeof(PriceListPage) }, pages.Select(page => page.GetType()));
 
-            // Every page loads when it appears; the first tab shows the Main banners, the other VOD pages the Vod ones.
+            // Every page loads when it appears (the views follow on the main thread); the first tab shows the
+            // Main banners, the other VOD page the Vod ones, then the tiles.
             foreach (Page page in pages)
                 ((IPageController)page).SendAppearing();
-            await SdkXfEngine.WaitUntilAsync(() => pages.All(page => ((BaseController)page.BindingContext).IsLoaded));
             string[] tiles = { "Night Train", "The Old Harbour", "Desert Songs" };
-            Assert.Equal(new[] { "Night Train", "Desert Songs" }.Concat(tiles), Texts(pages[0]));
-            Assert.Equal(new[] { "Night Train", "The Old Harbour" }.Concat(tiles), Texts(pages[1]));
+            string[][] shown =
+            {
+                new[] { "Night Train", "Desert Songs" }.Concat(tiles).ToArray(),
+                new[] { "Night Train", "The Old Harbour" }.Concat(tiles).ToArray(),
+                new[] { "Premium, one month", "29.99 PLN", "Night Train, 48 h rental", "€4.99" }
+            };
+            await SdkXfEngine.WaitUntilAsync(() => pages.Select(Texts).Zip(shown, Enumerable.SequenceEqual).All(same => same));
             Assert.All(Descendants<BoxView>(pages[1]), gradient => Assert.False(gradient.IsVisible));
-            Assert.Equal(new[] { "Premium, one month", "29.99 PLN", "Night Train, 48 h rental", "€4.99" }, Texts(pages[2]));
         }
 
         private static IEnumerable<T> Descendants<T>(Element element) where T : Element

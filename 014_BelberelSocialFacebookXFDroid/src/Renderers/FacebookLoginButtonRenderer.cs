@@ -7,7 +7,7 @@ using Xamarin.Facebook.Login;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
-//[assembly: ExportRenderer(typeof(FacebookLoginButton), typeof(Belberel.Social.Facebook.XF.Droid.Renderers.FacebookLoginButtonRenderer))]
+[assembly: ExportRenderer(typeof(FacebookLoginButton), typeof(Belberel.Social.Facebook.XF.Droid.Renderers.FacebookLoginButtonRenderer))]
 namespace Belberel.Social.Facebook.XF.Droid.Renderers
 {
     public class FacebookLoginButtonRenderer : ButtonRenderer
