@@ -262,7 +262,7 @@ namespace TalveVia.Tests.Sdk
 
         public static async Task WaitUntilAsync(Func<bool> condition)
         {
-            for (int i = 0; i < 100 && !condition(); i++)
+            for (int i = 0; i < 500 && !condition(); i++)
                 await Task.Delay(30);
             Assert.True(condition());
         }

@@ -1,3 +1,6 @@
+using Autofac;
+using Belberel.Sdk.Abstractions.Services;
+using Belberel.Sdk.Lib.Droid.Services.Implementations;
 using Dordenor.Sdk.Portable.AppStart;
 
 namespace Belberel.Sdk.Lib.Droid.AppStart
@@ -5,5 +8,11 @@ namespace Belberel.Sdk.Lib.Droid.AppStart
 	public class BelberelSdkLibDroidModule : StartupModule
 	{
 		public override string ModuleName => "BelberelSdkLibDroid";
+
+		protected override void RegisterServices(ContainerBuilder builder)
+		{
+			base.RegisterServices(builder);
+			builder.RegisterType<DroidPlayerLogic>().As<IPlayerLogic>().InstancePerLifetimeScope();
+		}
 	}
 }
