@@ -189,14 +189,33 @@ namespace TalveVia.Tests
     public static class TalveViaEngine
     {
         /// <summary>
+        /// The modules of TalveViaApp's list that exist here (its portable ones and the Android SDK ones), in its
+        /// order, then the given test modules.
+        /// </summary>
+        public static IStartupModule[] Modules(params IStartupModule[] testModules)
+        {
+            return new IStartupModule[]
+            {
+                new DordenorSdkPortableModule(),
+                new DordenorSdkLibDroidModule(),
+                new DordenorSdkXfModule(),
+                new DordenorSdkXfDroidModule(),
+                new BelberelSdkPortableModule(),
+                new BelberelSdkXfModule(),
+                new DordenorGoSdkPortableModule(),
+                new DordenorGoSdkXfModule(),
+                new BelberelSocialXfModule(),
+                new TalveViaModule()
+            }.Concat(testModules).ToArray();
+        }
+
+        /// <summary>
         /// Forms and the engine started as TalveViaApp starts them, with its portable modules (and the Android ones
         /// that exist) in its order, the API host given through API_HOST.
         /// </summary>
         public static async Task<(BootstrapXF, IContainer, ToastsForTest)> ConfigureAsync(string apiHost, AppSettings settings)
         {
-            var activity = new Android.App.Activity();
-            new Android.App.Instrumentation().CallActivityOnCreate(activity, new Bundle());
-            Forms.Init(activity, new Bundle());
+            Sdk.SdkXfEngine.InitForms();
             Preferences.Clear();
             var application = new Application { MainPage = new LoadingAndroidPage() };
             var toasts = new ToastsModuleForTest();
@@ -204,18 +223,7 @@ namespace TalveVia.Tests
             Environment.SetEnvironmentVariable("API_HOST", apiHost);
             try
             {
-                await bootstrap.ConfigureEngineAsync(settings,
-                    new DordenorSdkPortableModule(),
-                    new DordenorSdkLibDroidModule(),
-                    new DordenorSdkXfModule(),
-                    new DordenorSdkXfDroidModule(),
-                    new BelberelSdkPortableModule(),
-                    new BelberelSdkXfModule(),
-                    new DordenorGoSdkPortableModule(),
-                    new DordenorGoSdkXfModule(),
-                    new BelberelSocialXfModule(),
-                    new TalveViaModule(),
-                    toasts);
+                await bootstrap.ConfigureEngineAsync(settings, Modules(toasts));
             }
             finally
             {

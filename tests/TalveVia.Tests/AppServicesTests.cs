@@ -51,22 +51,10 @@ namespace TalveVia.Tests
         /// </summary>
         private static async Task<IContainer> StartAsync(string language = null, AppTestModule testModule = null)
         {
-            var activity = new Android.App.Activity();
-            new Android.App.Instrumentation().CallActivityOnCreate(activity, new Bundle());
-            Forms.Init(activity, new Bundle());
+            Sdk.SdkXfEngine.InitForms();
             await new BootstrapXF(new Application()).ConfigureEngineAsync(
                 new TalveViaAppSettings { ForceCultureInfoLanguage = language },
-                new DordenorSdkPortableModule(),
-                new DordenorSdkLibDroidModule(),
-                new DordenorSdkXfModule(),
-                new DordenorSdkXfDroidModule(),
-                new BelberelSdkPortableModule(),
-                new BelberelSdkXfModule(),
-                new DordenorGoSdkPortableModule(),
-                new DordenorGoSdkXfModule(),
-                new BelberelSocialXfModule(),
-                new TalveViaModule(),
-                testModule ?? new AppTestModule());
+                TalveViaEngine.Modules(testModule ?? new AppTestModule()));
             return AppContainer.Container;
         }
 

@@ -39,32 +39,13 @@ namespace TalveVia.Tests
     [Collection("SdkStaticState")]
     public class ScreensTests
     {
-        private static void InitForms()
-        {
-            var activity = new Android.App.Activity();
-            new Android.App.Instrumentation().CallActivityOnCreate(activity, new Bundle());
-            Forms.Init(activity, new Bundle());
-        }
-
         /// <summary>
         /// The engine with the portable modules of TalveViaApp's list, in its order, then the given test modules.
         /// </summary>
         private static async Task<IContainer> StartAsync(params StartupModule[] testModules)
         {
-            InitForms();
-            await new BootstrapXF(new Application()).ConfigureEngineAsync(new TalveViaAppSettings(), new IStartupModule[]
-            {
-                new DordenorSdkPortableModule(),
-                new DordenorSdkLibDroidModule(),
-                new DordenorSdkXfModule(),
-                new DordenorSdkXfDroidModule(),
-                new BelberelSdkPortableModule(),
-                new BelberelSdkXfModule(),
-                new DordenorGoSdkPortableModule(),
-                new DordenorGoSdkXfModule(),
-                new BelberelSocialXfModule(),
-                new TalveViaModule()
-            }.Concat(testModules).ToArray());
+            SdkXfEngine.InitForms();
+            await new BootstrapXF(new Application()).ConfigureEngineAsync(new TalveViaAppSettings(), TalveViaEngine.Modules(testModules));
             return AppContainer.Container;
         }
 
@@ -77,7 +58,7 @@ namespace TalveVia.Tests
         [Fact]
         public void ThemeHoldsTalveViaValuesOverTheSdkDefaults()
         {
-            InitForms();
+            SdkXfEngine.InitForms();
             var app = new ThemeApp();
             app.Load();
             ResourceDictionary resources = app.Resources;

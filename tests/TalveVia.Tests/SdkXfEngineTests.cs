@@ -242,13 +242,21 @@ namespace TalveVia.Tests.Sdk
         };
 
         /// <summary>
-        /// A new current activity and Forms start as the app starts them, then the engine with the app's SDK modules and the test module last.
+        /// A new current activity and Forms started as the app starts them.
         /// </summary>
-        public static async Task<BootstrapXF> StartAsync(SdkXfTestModule testModule)
+        public static void InitForms()
         {
             var activity = new Android.App.Activity();
             new Android.App.Instrumentation().CallActivityOnCreate(activity, new Bundle());
             Forms.Init(activity, new Bundle());
+        }
+
+        /// <summary>
+        /// A new current activity and Forms start as the app starts them, then the engine with the app's SDK modules and the test module last.
+        /// </summary>
+        public static async Task<BootstrapXF> StartAsync(SdkXfTestModule testModule)
+        {
+            InitForms();
             Preferences.Clear();
             var bootstrap = new BootstrapXF(new Application());
             await bootstrap.ConfigureEngineAsync(Settings(),
