@@ -4,6 +4,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using Android.OS;
 using Autofac;
+using Belberel.Sdk.Lib.Droid.AppStart;
 using Belberel.Sdk.Portable.AppStart;
 using Belberel.Sdk.Portable.Data;
 using Belberel.Sdk.XF.AppStart;
@@ -201,6 +202,7 @@ namespace TalveVia.Tests
                 new DordenorSdkXfModule(),
                 new DordenorSdkXfDroidModule(),
                 new BelberelSdkPortableModule(),
+                new BelberelSdkLibDroidModule(),
                 new BelberelSdkXfModule(),
                 new DordenorGoSdkPortableModule(),
                 new DordenorGoSdkXfModule(),

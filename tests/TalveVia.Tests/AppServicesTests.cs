@@ -207,9 +207,6 @@ namespace TalveVia.Tests
         {
             builder.RegisterInstance(CallRecorder.Of<IBootstrapConfigurationManager>().As<IBootstrapConfigurationManager>());
             builder.RegisterInstance(CallRecorder.Of<IUserManager>().As<IUserManager>());
-            builder.RegisterInstance(CallRecorder.Of<IVideoProgressAnalitics>().As<IVideoProgressAnalitics>());
-            builder.RegisterInstance(CallRecorder.Of<ITimeshiftManager>().As<ITimeshiftManager>());
-            builder.RegisterInstance(CallRecorder.Of<IChromecastService>().As<IChromecastService>());
             builder.RegisterInstance(Youbora.As<ITrackingService>()).Keyed<ITrackingService>(TrackerType.Youbora);
             builder.RegisterType<PlayerLogicForTest>().As<IPlayerLogic>().AsSelf().InstancePerLifetimeScope();
         }

@@ -10,6 +10,7 @@ using Android.Content.PM;
 using Android.Content.Res;
 using Android.Runtime;
 using Autofac;
+using Belberel.Sdk.Abstractions.Services;
 using Belberel.Sdk.Lib.Droid.Infrastructure;
 using Belberel.Sdk.Portable.Services.Implementations;
 using Belberel.Social.XF.Controls;
@@ -27,6 +28,7 @@ using TalveVia.Mobile;
 using TalveVia.Mobile.Controllers;
 using TalveVia.Mobile.Droid;
 using TalveVia.Mobile.Pages;
+using TalveVia.Mobile.Services.Implementations;
 using Xamarin.Facebook;
 using Xamarin.Facebook.Login;
 using Xamarin.Forms;
@@ -58,6 +60,7 @@ namespace TalveVia.Tests
             Assert.Equal(0f, Xamarin.Forms.Application.Current.Resources["TileCornerRadius"]);
             var mainPage = Assert.IsType<MainTabbedPage>(Xamarin.Forms.Application.Current.MainPage);
             Assert.Equal(new[] { "Shows", "Music", "My TalveVia" }, mainPage.Children.Select(p => p.Title));
+            Assert.IsType<TalveViaPlayerModelUpdater>(AppContainer.Container.Resolve<IPlayerModelUpdater>());
         }
 
         [Fact]

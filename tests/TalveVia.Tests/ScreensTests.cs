@@ -194,6 +194,8 @@ namespace TalveVia.Tests
             };
             await SdkXfEngine.WaitUntilAsync(() => pages.Select(Texts).Zip(shown, Enumerable.SequenceEqual).All(same => same));
             Assert.All(Descendants<BoxView>(pages[1]), gradient => Assert.False(gradient.IsVisible));
+            // The server turns banner margins on and TalveVia turns them off: banners have none, tiles keep theirs.
+            Assert.Equal(new[] { 0d, 0, 4, 4, 4 }, Descendants<Frame>(pages[1]).Select(frame => frame.Margin.Left));
         }
 
         private static IEnumerable<T> Descendants<T>(Element element) where T : Element

@@ -5,6 +5,7 @@ using System.Threading.Tasks;
 using System.Windows.Input;
 using Android.OS;
 using Autofac;
+using Belberel.Sdk.XF;
 using Dordenor.Sdk.Abstractions.AppStart;
 using Dordenor.Sdk.Abstractions.Data;
 using Dordenor.Sdk.Abstractions.Services;
@@ -19,6 +20,7 @@ using Dordenor.Sdk.XF.Services;
 using TalveVia.Tests.Sdk;
 using Xamarin.Essentials;
 using Xamarin.Forms;
+using Xamarin.Forms.Platform.Android;
 using Xunit;
 
 namespace TalveVia.Tests
@@ -135,19 +137,23 @@ namespace TalveVia.Tests
         [Fact]
         public async Task MainPageChangeWhileSleepingWaitsForResumeAndTheLatestWins()
         {
-            BootstrapXF bootstrap = await SdkXfEngine.StartAsync(new SdkXfTestModule());
+            // The app sleeps while the activity that loaded it is paused.
+            var activity = new AppActivityForTest();
+            var instrumentation = new Android.App.Instrumentation();
+            instrumentation.CallActivityOnCreate(activity, new Bundle());
+            instrumentation.CallActivityOnResume(activity);
+            BootstrapXF bootstrap = await SdkXfEngine.StartAsync(new SdkXfTestModule(), activity.App);
             var navigationPage = new ExtendedNavigationPage(new PageForTest());
             Application.Current.MainPage = navigationPage;
-            var states = AppContainer.Container.Resolve<IStatePlatformManager>();
             var opened = new List<Page>();
             AppContainer.Container.Resolve<INavigationService>().NavigationPages.AfterNavigation.Subscribe(opened.Add);
 
-            states.OnSleep();
+            instrumentation.CallActivityOnPause(activity);
             await bootstrap.SetAppMainPageAsync(nameof(UpdatePageForTest));
             await bootstrap.SetAppMainPageAsync(nameof(CookiePageForTest));
             Assert.Empty(opened);
 
-            states.OnResume();
+            instrumentation.CallActivityOnResume(activity);
             await SdkXfEngine.WaitUntilAsync(() => opened.Count > 0);
             Assert.IsType<CookiePageForTest>(Assert.Single(opened));
             Assert.Same(opened[0], Assert.Single(navigationPage.Navigation.NavigationStack));
@@ -168,6 +174,25 @@ namespace TalveVia.Tests
             // Only concrete types of a ".Commands" namespace are registered.
             Assert.ThrowsAny<Autofac.Core.DependencyResolutionException>(() => commands.GetCommand(nameof(NotInCommandsNamespaceCommand)).Execute(null));
             Assert.ThrowsAny<Autofac.Core.DependencyResolutionException>(() => commands.GetCommand(nameof(Sdk.Commands.AbstractCommand)).Execute(null));
+        }
+    }
+
+    public class AppActivityForTest : FormsAppCompatActivity
+    {
+        public AppForTest App { get; private set; }
+
+        protected override void OnCreate(Bundle savedInstanceState)
+        {
+            base.OnCreate(savedInstanceState);
+            Forms.Init(this, savedInstanceState);
+            LoadApplication(App = new AppForTest());
+        }
+    }
+
+    public class AppForTest : BelberelApp
+    {
+        protected override void LoadResources()
+        {
         }
     }
 
@@ -254,11 +279,11 @@ namespace TalveVia.Tests.Sdk
         /// <summary>
         /// A new current activity and Forms start as the app starts them, then the engine with the app's SDK modules and the test module last.
         /// </summary>
-        public static async Task<BootstrapXF> StartAsync(SdkXfTestModule testModule)
+        public static async Task<BootstrapXF> StartAsync(SdkXfTestModule testModule, Application application = null)
         {
             InitForms();
             Preferences.Clear();
-            var bootstrap = new BootstrapXF(new Application());
+            var bootstrap = new BootstrapXF(application ?? new Application());
             await bootstrap.ConfigureEngineAsync(Settings(),
                 new DordenorSdkPortableModule(),
                 new DordenorSdkLibDroidModule(),

@@ -18,13 +18,13 @@ namespace Dordenor.Belberel.User.Contracts
         }
 
         /// <summary>
-        /// Builds a response of type T flagged as a non-server error with code 10601 and label
+        /// Builds a response of type T flagged as a lasting error with code 10601 and label
         /// "pin_is_not_valid". An optional message is passed through unchanged.
         /// </summary>
         public static T PinIsNotValid<T>(this ServiceError<T> @this, string message = null) where T : ServiceResponse
         {
-            // IsServerError is false for all three helpers, so these failures are reported as
-            // caused by the request rather than by the service.
+            // isTemporaryError is false for all three helpers, so these failures are reported as
+            // lasting: the same request gets the same answer when it is sent again.
             return ServiceError<T>.Create(@this, isTemporaryError: false, errorCode: ErrorCodes.PinIsNotValid, errorName: "pin_is_not_valid", errorMessage: message);
         }
 
@@ -38,7 +38,7 @@ namespace Dordenor.Belberel.User.Contracts
 
         /// <summary>
         /// Same pattern with code 10603 and label "method_not_implemented". It is still flagged as
-        /// a non-server error.
+        /// a lasting error.
         /// </summary>
         public static T MethodNotImplemented<T>(this ServiceError<T> @this, string message = null) where T : ServiceResponse
         {

@@ -181,7 +181,7 @@ namespace Com.Npaw.Youbora.Lib6.Adapter {
 			public unsafe void OnAdInit (IDictionary<string, string> p0)
 			{
 				if (id_onAdInit_Ljava_util_Map_ == IntPtr.Zero)
-					id_onAdInit_Ljava_util_Map_ = JNIEnv.GetMethodID (class_ref, "onadInit", "(Ljava/util/Map;)V");
+					id_onAdInit_Ljava_util_Map_ = JNIEnv.GetMethodID (class_ref, "onAdInit", "(Ljava/util/Map;)V");
 				IntPtr native_p0 = global::Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle (p0);
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (native_p0);
@@ -192,7 +192,7 @@ namespace Com.Npaw.Youbora.Lib6.Adapter {
 			public unsafe void OnAllAdsCompleted (IDictionary<string, string> p0)
 			{
 				if (id_onAllAdsCompleted_Ljava_util_Map_ == IntPtr.Zero)
-					id_onAllAdsCompleted_Ljava_util_Map_ = JNIEnv.GetMethodID (class_ref, "onallAdsCompleted", "(Ljava/util/Map;)V");
+					id_onAllAdsCompleted_Ljava_util_Map_ = JNIEnv.GetMethodID (class_ref, "onAllAdsCompleted", "(Ljava/util/Map;)V");
 				IntPtr native_p0 = global::Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle (p0);
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (native_p0);

@@ -1,7 +1,9 @@
 using Belberel.Sdk.Abstractions.Models;
 using Belberel.Sdk.Portable.Models;
+using Dordenor.Sdk.Abstractions.Services;
 using Dordenor.Sdk.XF.Pages;
 using DordenorGo.Sdk.Abstractions.DataModels;
+using DordenorGo.Sdk.Portable.Data;
 using DordenorGo.Sdk.XF.Controllers;
 using DordenorGo.Sdk.XF.Resources;
 using FFImageLoading.Forms;
@@ -12,16 +14,20 @@ namespace TalveVia.Mobile.Pages
 {
     /// <summary>
     /// The VOD catalogue: a rail of banners over the tiles of the collection, with the app's logo
-    /// as the navigation bar's title.
+    /// as the navigation bar's title. Banners have the tiles' margin only when the configuration
+    /// turns banner margins on.
     /// </summary>
     public class TalveViaVodsPage : BaseContentPage
     {
+        private static readonly Thickness tileMargin = 4;
+
         public TalveViaVodsPage()
         {
             AnaliticsPageName = "Vods screen";
             BindingContext = GetDependency<VodsController>();
             NavigationPage.SetTitleView(this, new TitleContentView());
             SetDynamicResource(StyleProperty, DordenorGoStyle.PageStyle);
+            bool isBannersMarginEnabled = GetDependency<IConfigurationContainer<IgoSdkConfiguration>>().Configuration.IsBannersMarginEnabled;
 
             var banners = new StackLayout { Orientation = StackOrientation.Horizontal };
             BindableLayout.SetItemTemplate(banners, new DataTemplate(() =>
@@ -36,13 +42,13 @@ namespace TalveVia.Mobile.Pages
                     }, new Point(0, 0), new Point(0, 1))
                 };
                 gradient.SetBinding(IsVisibleProperty, nameof(BannerTileModel.IsGradientVisible));
-                return CreateTile(nameof(IBannerTileModel.Title), nameof(IBannerTileModel.ImageUrl), 300, 170, gradient);
+                return CreateTile(nameof(IBannerTileModel.Title), nameof(IBannerTileModel.ImageUrl), 300, 170, gradient, isBannersMarginEnabled ? tileMargin : 0);
             }));
             banners.SetBinding(BindableLayout.ItemsSourceProperty, nameof(VodsController.Banners));
 
             var tiles = new FlexLayout { Wrap = FlexWrap.Wrap, JustifyContent = FlexJustify.SpaceAround };
             BindableLayout.SetItemTemplate(tiles, new DataTemplate(() =>
-                CreateTile(nameof(AssetTileDataModel.Title), nameof(AssetTileDataModel.ImageUrl), 160, 90, null)));
+                CreateTile(nameof(AssetTileDataModel.Title), nameof(AssetTileDataModel.ImageUrl), 160, 90, null, tileMargin)));
             tiles.SetBinding(BindableLayout.ItemsSourceProperty, nameof(VodsController.Tiles));
 
             Content = new ScrollView
@@ -58,7 +64,7 @@ namespace TalveVia.Mobile.Pages
             };
         }
 
-        private static View CreateTile(string titlePath, string imageUrlPath, double width, double imageHeight, View overlay)
+        private static View CreateTile(string titlePath, string imageUrlPath, double width, double imageHeight, View overlay, Thickness margin)
         {
             var image = new CachedImage { Aspect = Aspect.AspectFill, HeightRequest = imageHeight };
             image.SetBinding(Image.SourceProperty, imageUrlPath);
@@ -73,7 +79,7 @@ namespace TalveVia.Mobile.Pages
             var tile = new Frame
             {
                 Padding = 0,
-                Margin = 4,
+                Margin = margin,
                 WidthRequest = width,
                 IsClippedToBounds = true,
                 Content = new StackLayout { Spacing = 0, Children = { picture, title } }

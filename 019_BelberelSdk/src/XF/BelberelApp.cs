@@ -1,5 +1,8 @@
 using System;
 using System.Threading.Tasks;
+using Autofac;
+using Dordenor.Sdk.Abstractions.Services;
+using Dordenor.Sdk.Portable.Infrastructure;
 using Xamarin.Forms;
 
 namespace Belberel.Sdk.XF
@@ -12,6 +15,13 @@ namespace Belberel.Sdk.XF
 		public event Func<Task> AppLoaded;
 
 		protected abstract void LoadResources();
+
+		/// <summary>
+		/// Sleep and resume go on to the SDK once the engine is configured.
+		/// </summary>
+		protected override void OnSleep() => AppContainer.Container?.Resolve<IStatePlatformManager>().OnSleep();
+
+		protected override void OnResume() => AppContainer.Container?.Resolve<IStatePlatformManager>().OnResume();
 
 		/// <summary>
 		/// Merges the theme and the style into the application's resources, the style last so its

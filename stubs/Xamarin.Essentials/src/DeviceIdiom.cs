@@ -11,8 +11,6 @@ namespace Xamarin.Essentials
 
         public static DeviceIdiom Tablet { get; } = new DeviceIdiom("Tablet");
 
-        public static DeviceIdiom Unknown { get; } = new DeviceIdiom("Unknown");
-
         public static bool operator ==(DeviceIdiom left, DeviceIdiom right) => left.name == right.name;
 
         public static bool operator !=(DeviceIdiom left, DeviceIdiom right) => left.name != right.name;

@@ -7,10 +7,6 @@ namespace Xamarin.Essentials
 
         private DevicePlatform(string name) => this.name = name;
 
-        public static DevicePlatform Android { get; } = new DevicePlatform("Android");
-
-        public static DevicePlatform Unknown { get; } = new DevicePlatform("Unknown");
-
         public override string ToString() => name ?? string.Empty;
     }
 }

@@ -21,6 +21,8 @@ namespace Belberel.Sdk.Portable.AppStart
 			builder.RegisterType<PluralTextService>().As<IPluralTextService>().SingleInstance();
 			builder.RegisterType<PlayerModelUpdater>().As<IPlayerModelUpdater>().InstancePerLifetimeScope();
 			builder.RegisterType<TrackersManager>().As<ITrackersManager>().InstancePerLifetimeScope();
+			builder.RegisterType<VideoProgressAnalitics>().As<IVideoProgressAnalitics>().InstancePerLifetimeScope();
+			builder.RegisterType<TimeshiftManager>().As<ITimeshiftManager>().InstancePerLifetimeScope();
 		}
 	}
 }

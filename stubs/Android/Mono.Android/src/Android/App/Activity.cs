@@ -25,6 +25,8 @@ namespace Android.App
 
         internal void PerformResume() => OnResume();
 
+        internal void PerformPause() => OnPause();
+
         protected virtual void OnCreate(Bundle savedInstanceState)
         {
             Application.DispatchActivityLifecycle(c => c.OnActivityCreated(this, savedInstanceState));
@@ -33,6 +35,10 @@ namespace Android.App
         protected virtual void OnResume()
         {
             Application.DispatchActivityLifecycle(c => c.OnActivityResumed(this));
+        }
+
+        protected virtual void OnPause()
+        {
         }
 
         protected virtual void OnActivityResult(int requestCode, Result resultCode, Intent data)

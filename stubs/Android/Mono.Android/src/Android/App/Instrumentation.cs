@@ -22,16 +22,12 @@ namespace Android.App
 
         public void CallActivityOnResume(Activity activity) => activity.PerformResume();
 
+        public void CallActivityOnPause(Activity activity) => activity.PerformPause();
+
         public void AddMonitor(ActivityMonitor monitor)
         {
             lock (monitors)
                 monitors.Add(monitor);
-        }
-
-        public void RemoveMonitor(ActivityMonitor monitor)
-        {
-            lock (monitors)
-                monitors.Remove(monitor);
         }
 
         internal ActivityResult ExecStartActivity(Intent intent)

@@ -27,8 +27,6 @@ namespace Android.OS
 
         public static Looper MainLooper => mainLooper.Value;
 
-        public static Looper MyLooper() => current;
-
         public bool IsCurrentThread => current == this;
 
         internal void Enqueue(Action action) => queue.Add(action);

@@ -13,6 +13,7 @@ namespace Belberel.Sdk.Lib.Droid.AppStart
 		{
 			base.RegisterServices(builder);
 			builder.RegisterType<DroidPlayerLogic>().As<IPlayerLogic>().InstancePerLifetimeScope();
+			builder.RegisterType<ChromecastService>().As<IChromecastService>().SingleInstance();
 		}
 	}
 }

@@ -1,0 +1,8 @@
+using Belberel.Sdk.Abstractions.Services;
+
+namespace Belberel.Sdk.Portable.Services.Implementations
+{
+	public class VideoProgressAnalitics : IVideoProgressAnalitics
+	{
+	}
+}
