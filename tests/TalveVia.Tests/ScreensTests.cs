@@ -181,8 +181,8 @@ namespace TalveVia.Tests
             Page[] pages = main.Children.Cast<NavigationPage>().Select(tab => tab.RootPage).ToArray();
             Assert.Equal(new[] { typeof(TalveViaVodsPage), typeof(TalveViaVodsPage), typeof(PriceListPage) }, pages.Select(page => page.GetType()));
 
-            // Every page loads when it appears (the views follow on the main thread); the first tab shows the
-            // Main banners, the other VOD page the Vod ones, then the tiles.
+            // Every page loads when it appears (the views follow on the main thread, where they are read); the first
+            // tab shows the Main banners, the other VOD page the Vod ones, then the tiles.
             foreach (Page page in pages)
                 ((IPageController)page).SendAppearing();
             string[] tiles = { "Night Train", "The Old Harbour", "Desert Songs" };
@@ -192,7 +192,7 @@ namespace TalveVia.Tests
                 new[] { "Night Train", "The Old Harbour" }.Concat(tiles).ToArray(),
                 new[] { "Premium, one month", "29.99 PLN", "Night Train, 48 h rental", "€4.99" }
             };
-            await SdkXfEngine.WaitUntilAsync(() => pages.Select(Texts).Zip(shown, Enumerable.SequenceEqual).All(same => same));
+            await SdkXfEngine.WaitUntilAsync(() => Device.InvokeOnMainThreadAsync(() => pages.Select(Texts).Zip(shown, Enumerable.SequenceEqual).All(same => same)).Result);
             Assert.All(Descendants<BoxView>(pages[1]), gradient => Assert.False(gradient.IsVisible));
             // The server turns banner margins on and TalveVia turns them off: banners have none, tiles keep theirs.
             Assert.Equal(new[] { 0d, 0, 4, 4, 4 }, Descendants<Frame>(pages[1]).Select(frame => frame.Margin.Left));
