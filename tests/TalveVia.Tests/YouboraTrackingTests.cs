@@ -31,9 +31,10 @@ namespace TalveVia.Tests
             return builder.Build().BeginLifetimeScope().ResolveKeyed<ITrackingService>(TrackerType.Youbora);
         }
 
-        private static ITrackingService InitTracking(string accountCode)
+        private static ITrackingService InitTracking(string accountCode, SimpleExoPlayer playerSetBeforeInit = null)
         {
             ITrackingService tracking = ResolveTracking();
+            tracking.Player = playerSetBeforeInit;
             tracking.Init(new List<ITrackerConfiguration>
             {
                 new NuragoTrackerConfiguration(),
@@ -42,10 +43,23 @@ namespace TalveVia.Tests
             return tracking;
         }
 
-        private static Task MainThreadIdle()
+        private static Task MainThreadIdle() => OnMainThread(() => { });
+
+        private static Task OnMainThread(Action action)
         {
             var done = new TaskCompletionSource();
-            new Handler(Looper.MainLooper).Post(done.SetResult);
+            new Handler(Looper.MainLooper).Post(() =>
+            {
+                try
+                {
+                    action();
+                    done.SetResult();
+                }
+                catch (Exception e)
+                {
+                    done.SetException(e);
+                }
+            });
             return done.Task;
         }
 
@@ -102,6 +116,17 @@ namespace TalveVia.Tests
             tracking.SetMetadata(new TrackingMetadata { Title = "News" });
             tracking.HandlePlayerReleased();
             await MainThreadIdle();
+
+            Assert.Empty(player.Listeners);
+        }
+
+        [Fact]
+        public async Task MetadataForAPlayerSetBeforeInitDoesNotCrashTheMainThread()
+        {
+            var player = new SimpleExoPlayer();
+            ITrackingService tracking = InitTracking("talvevia", player);
+
+            await OnMainThread(() => tracking.SetMetadata(new TrackingMetadata { Title = "News" }));
 
             Assert.Empty(player.Listeners);
         }

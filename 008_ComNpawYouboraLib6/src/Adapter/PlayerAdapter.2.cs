@@ -150,7 +150,7 @@ namespace Com.Npaw.Youbora.Lib6.Adapter
                 // The exception is passed as a borrowed handle with no new local reference, so
                 // unlike the strings it is not deleted in the finally block; a null exception
                 // becomes a Java null.
-                __args[3] = new JniArgumentValue(exception == null ? IntPtr.Zero : ((global::Java.Lang.Object)exception).Handle);
+                __args[3] = new JniArgumentValue(exception == null ? IntPtr.Zero : ((global::Java.Lang.Throwable)exception).Handle);
                 _members.InstanceMethods.InvokeVirtualVoidMethod(__id, this, __args);
             }
             finally

@@ -638,7 +638,7 @@ namespace Com.Npaw.Youbora.Lib6.Adapter {
 				__args [2] = new JniArgumentValue (native_errorMetadata);
 				// The exception is passed by its existing handle, not as a new local reference.
 				// That is why the finally below does not delete it.
-				__args [3] = new JniArgumentValue (exception == null ? IntPtr.Zero : ((global::Java.Lang.Object) exception).Handle);
+				__args [3] = new JniArgumentValue (exception == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) exception).Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod ("fireError.(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/Exception;)V", this, __args);
 			} finally {
 				// Only the three references made by NewString are deleted. The exception's handle

@@ -66,6 +66,7 @@ namespace Com.Npaw.Youbora.Lib6.Plugin {
 				SetHandle (__o.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
 			} finally {
+				global::System.GC.KeepAlive (plugin);
 			}
 		}
 		static Delegate cb_getChangedEntities;

@@ -280,8 +280,10 @@ namespace Dordenor.Sdk.XF.AppStart
 				catch (Autofac.Core.Registration.ComponentNotRegisteredException)
 				{
 					// Turns a missing IStartActions registration into a contract failure with a
-					// clear message instead of the container exception.
+					// clear message instead of the container exception; one that the start routine
+					// itself meets is thrown on.
 					Contract.Requires<ArgumentNullException>(startActions != null, "Register IStartAction implementation before calling this method");
+					throw;
 				}
 			}
 		}

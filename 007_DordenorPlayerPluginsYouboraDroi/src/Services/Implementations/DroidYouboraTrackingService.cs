@@ -154,7 +154,7 @@ namespace Dordenor.Player.Plugins.Youbora.Droid.Services.Implementations
             {
                 CrossCurrentActivity.Current.Activity.RunOnUiThread(() =>
                 {
-                    plugin.Adapter.FireStart();
+                    plugin.Adapter?.FireStart();
                 });
             }
         }

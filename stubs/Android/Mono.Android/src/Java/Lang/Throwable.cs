@@ -1,6 +1,5 @@
 // Stand-in for java.lang.Throwable as Mono.Android binds it: a managed exception that is also the peer
-// of a Java object. The bindings read a Throwable's handle through a cast to Java.Lang.Object, which
-// the explicit conversion here gives them.
+// of a Java object.
 using System;
 using Android.Runtime;
 
@@ -14,9 +13,6 @@ namespace Java.Lang
         }
 
         public IntPtr Handle { get; private set; }
-
-        public static explicit operator Object(Throwable value)
-            => value == null ? null : new Object(value.Handle, JniHandleOwnership.DoNotTransfer);
 
         public void Dispose()
         {
