@@ -14,6 +14,8 @@ using Dordenor.Player.Plugins.Abstractions.Data;
 using Dordenor.Player.Plugins.Abstractions.Services;
 using Dordenor.Player.Plugins.Youbora.Droid.AppStart;
 using Plugin.CurrentActivity;
+using TalveVia.Tests.Sdk;
+using Xamarin.Forms;
 using Xunit;
 
 namespace TalveVia.Tests
@@ -43,23 +45,10 @@ namespace TalveVia.Tests
             return tracking;
         }
 
-        private static Task MainThreadIdle() => OnMainThread(() => { });
-
-        private static Task OnMainThread(Action action)
+        private static Task MainThreadIdle()
         {
             var done = new TaskCompletionSource();
-            new Handler(Looper.MainLooper).Post(() =>
-            {
-                try
-                {
-                    action();
-                    done.SetResult();
-                }
-                catch (Exception e)
-                {
-                    done.SetException(e);
-                }
-            });
+            new Handler(Looper.MainLooper).Post(done.SetResult);
             return done.Task;
         }
 
@@ -125,8 +114,9 @@ namespace TalveVia.Tests
         {
             var player = new SimpleExoPlayer();
             ITrackingService tracking = InitTracking("talvevia", player);
+            SdkXfEngine.InitForms();
 
-            await OnMainThread(() => tracking.SetMetadata(new TrackingMetadata { Title = "News" }));
+            await Device.InvokeOnMainThreadAsync(() => tracking.SetMetadata(new TrackingMetadata { Title = "News" }));
 
             Assert.Empty(player.Listeners);
         }
