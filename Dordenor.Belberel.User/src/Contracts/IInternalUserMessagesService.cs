@@ -28,9 +28,9 @@ namespace Dordenor.Belberel.User.Contracts
         /// <summary>
         /// Oznaczenie komunikatu jako nieprzeczytany.
         /// </summary>
-        /// <param name="messageDefinitonId">Identyfikator definicji komunikatu.</param>
+        /// <param name="messageDefinitionId">Identyfikator definicji komunikatu.</param>
         /// <returns>Odpowiedź.</returns>
-        MarkAsUnreadResponse MarkAsUnread(int messageDefinitonId);
+        MarkAsUnreadResponse MarkAsUnread(int messageDefinitionId);
 
         /// <summary>
         /// Wyczyszczenie cache w tabelach definicji komunikatów.
