@@ -6,7 +6,7 @@ using Plugin.CurrentActivity;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using YService = Com.Npaw.Youbora.Lib6.Plugin.YBPlugin;
+using YPlugin = Com.Npaw.Youbora.Lib6.Plugin.YBPlugin;
 using YYouboraLog = Com.Npaw.Youbora.Lib6.YouboraLog;
 using YAdapter = Com.Npaw.Youbora.Lib6.Exoplayer2.Exoplayer2Adapter;
 using YOptions = Com.Npaw.Youbora.Lib6.Plugin.Options;
@@ -21,7 +21,7 @@ namespace Dordenor.Player.Plugins.Youbora.Droid.Services.Implementations
     {
         protected YouboraTrackerConfiguration configuration;
         protected SimpleExoPlayer player;
-        protected YService plugin;
+        protected YPlugin plugin;
         public object Player
         {
             get => player;
@@ -110,7 +110,7 @@ namespace Dordenor.Player.Plugins.Youbora.Droid.Services.Implementations
             options.HttpSecure = true;
             options.ParseHls = false;
 
-            plugin = new YService(options);
+            plugin = new YPlugin(options);
 
             if (configuration.IsLoggingEnabled)
             {
