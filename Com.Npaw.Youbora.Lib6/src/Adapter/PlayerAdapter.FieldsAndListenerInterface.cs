@@ -202,6 +202,3 @@ namespace Com.Npaw.Youbora.Lib6.Adapter {
 		}
 	}
 }
-
-namespace Java.Util {
-}

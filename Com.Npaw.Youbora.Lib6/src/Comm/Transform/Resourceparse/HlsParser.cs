@@ -2,7 +2,6 @@ using Java.Lang;
 using Android.Runtime;
 using Java.Interop;
 using System;
-using Com.Npaw.Youbora.Lib6.Comm.Transform.Resourceparse;
 
 namespace Com.Npaw.Youbora.Lib6.Comm.Transform.Resourceparse {
 	[global::Android.Runtime.Register ("com/npaw/youbora/lib6/comm/transform/resourceparse/HlsParser", DoNotGenerateAcw=true)]
