@@ -9,8 +9,8 @@ namespace Dordenor.Sdk.Abstractions.Services
         /// Zwraca zawartość pliku z zasobów zestawu
         /// </summary>
         /// <typeparam name="T">Typ zawartości</typeparam>
-        /// <param name="assemmblyPath">Ścieżka do zestawu</param>
+        /// <param name="assemblyPath">Ścieżka do zestawu</param>
         /// <param name="filename">Nazwa pliku</param>
-        T LoadFileFromAssembly<T>(string assemmblyPath, string filename);
+        T LoadFileFromAssembly<T>(string assemblyPath, string filename);
     }
 }
