@@ -81,9 +81,9 @@ namespace Dordenor.Sdk.XF.AppStart
 			// Set before modules are registered so each module can read the idiom from the builder
 			// properties while registering.
 			containerBuilder.Properties["DeviceIdiom"] = DeviceIdiom;
-			foreach (IStartupModule m in modulesToLoad)
+			foreach (IStartupModule module in modulesToLoad)
 			{
-				containerBuilder.RegisterModule(m);
+				containerBuilder.RegisterModule(module);
 			}
 			RegisterCommands(containerBuilder, modulesToLoad);
 			containerBuilder.RegisterInstance(appSettings).SingleInstance();
@@ -204,7 +204,7 @@ namespace Dordenor.Sdk.XF.AppStart
 			await connectionStateManager
 				.WhenConnectivityChanged
 				.StartWith(Connectivity.NetworkAccess)
-				.FirstOrDefaultAsync(a => a >= connectionStateManager.DesiredNetworkAccess);
+				.FirstOrDefaultAsync(networkAccess => networkAccess >= connectionStateManager.DesiredNetworkAccess);
 			//End
 
 			await GetAndRegisterConfigurationAsync(scope, moduleFileAssemblyNames);
