@@ -123,7 +123,7 @@ namespace Dordenor.Sdk.XF.Pages
                 if (!connectionStateManager.Value.IsConnectedToInternet)
                     return;
 
-                ((page.BindingContext as IAppearing))?.OnAppearing();
+                (page.BindingContext as IAppearing)?.OnAppearing();
                 if (page.BindingContext is IAppearingAsync appearingAsyncController)
                     await appearingAsyncController.OnAppearingAsync();
 
@@ -161,8 +161,6 @@ namespace Dordenor.Sdk.XF.Pages
             // scroll offsets for the next appearance.
             InitializeNativeGridViewEvents(false);
 
-            var parent = page.Parent;
-
             LogBreadcrumb("page.ondisappearing", new Dictionary<string, string>
             {
                 { "from", page.ToString() },
@@ -171,7 +169,7 @@ namespace Dordenor.Sdk.XF.Pages
             if (page is IContentPage extendedContentPage)
                 extendedContentPage.IsActive = false;
 
-            ((page.BindingContext as IDisappearing))?.OnDisappearing();
+            (page.BindingContext as IDisappearing)?.OnDisappearing();
             if (page.BindingContext is IDisappearingAsync disappearingAsyncController)
                 await disappearingAsyncController.OnDisappearingAsync();
 
@@ -266,8 +264,8 @@ namespace Dordenor.Sdk.XF.Pages
         /// </summary>
         private void DisposeChildren(object element)
         {
-            if (element is ContentView cv)
-                DisposeChildren(cv.Content);
+            if (element is ContentView contentView)
+                DisposeChildren(contentView.Content);
 
             if (element is Layout<View> layout)
             {
