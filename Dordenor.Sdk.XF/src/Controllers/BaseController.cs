@@ -197,8 +197,7 @@ namespace Dordenor.Sdk.XF.Controllers
         /// <param name="eventArgs"> The event data. </param>
         public virtual void OnPropertyChanged(PropertyChangedEventArgs eventArgs)
         {
-            var handler = this.PropertyChanged;
-            handler?.Invoke(this, eventArgs);
+            this.PropertyChanged?.Invoke(this, eventArgs);
         }
     }
 }
