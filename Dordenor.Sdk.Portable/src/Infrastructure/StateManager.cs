@@ -48,11 +48,11 @@ namespace Dordenor.Sdk.Portable.Infrastructure
 		{
 			IsSleeping = false;
 			Action action = onResumeAction;
-			Func<Task> func = onResumeActionAsync;
+			Func<Task> asyncAction = onResumeActionAsync;
 			onResumeAction = null;
 			onResumeActionAsync = null;
 			action?.Invoke();
-			if (func != null) await func();
+			if (asyncAction != null) await asyncAction();
 		}
 	}
 }

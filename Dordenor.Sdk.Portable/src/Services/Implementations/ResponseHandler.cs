@@ -50,7 +50,7 @@ namespace Dordenor.Sdk.Portable.Services.Implementations
 
 		private static Func<Task> Wrap(Action action)
 		{
-			return action == null ? (Func<Task>)null : () => { action(); return Task.CompletedTask; };
+			return action == null ? null : () => { action(); return Task.CompletedTask; };
 		}
 	}
 }
