@@ -64,7 +64,7 @@ namespace Belberel.Sdk.Portable.Services.Implementations
 			tokenManager.Token = response.Response.TokenValue;
 			tokenManager.TokenExpirationTime = response.Response.TokenExpirationTime;
 			LoginService = service;
-			savedCredentials = saveCredentials ? (login, password, additionalInfo) : ((string, string, IDictionary<string, string>)?)null;
+			savedCredentials = saveCredentials ? (login, password, additionalInfo) : null;
 			UserInfo = new UserInfo();
 			whenUserStateChanged.OnNext(UserInfo);
 			return true;
