@@ -72,7 +72,7 @@ namespace TalveVia.Tests
                 options.ContentIsLive.BooleanValue(), options.ContentTitle2, options.Extraparam1, options.Extraparam2));
             tracking.HandlePlayerReleased();
 
-            // What 008's PlayerAdapter binding sent to Java for this adapter, in order.
+            // What Com.Npaw.Youbora.Lib6's PlayerAdapter binding sent to Java for this adapter, in order.
             Assert.Equal(new[] { "<init>.(Ljava/lang/Object;)V", "fireStart.()V", "fireStop.()V", "fireStart.()V", "fireStop.()V" },
                 JNIEnv.Calls.Where(c => ReferenceEquals(c.Self, adapter)).Select(c => c.Member));
             Assert.All(JNIEnv.Calls.Where(c => ReferenceEquals(c.Self, adapter)), c => Assert.Equal("com/npaw/youbora/lib6/adapter/PlayerAdapter", c.Type));

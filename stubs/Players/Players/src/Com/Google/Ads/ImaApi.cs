@@ -1,5 +1,5 @@
-// Stand-ins for the Google IMA SDK (com.google.ads.interactivemedia.v3.api) types that the binding 001
-// names and does not hold; 001 uses them as types only.
+// Stand-ins for the Google IMA SDK (com.google.ads.interactivemedia.v3.api) types that the binding
+// Com.Google.Ads.Interactivemedia.V3.Api names and does not hold; it uses them as types only.
 using Android.Runtime;
 
 namespace Com.Google.Ads.Interactivemedia.V3.Api

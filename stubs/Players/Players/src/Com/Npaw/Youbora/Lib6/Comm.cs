@@ -1,5 +1,5 @@
 // Stand-ins for Youbora's com.npaw.youbora.lib6.comm.Request (with its success listener) and the CDN
-// type parser interface; the binding 008 names them as types only.
+// type parser interface; the binding Com.Npaw.Youbora.Lib6 names them as types only.
 using Android.Runtime;
 
 namespace Com.Npaw.Youbora.Lib6.Comm

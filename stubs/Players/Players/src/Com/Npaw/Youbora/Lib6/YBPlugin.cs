@@ -1,7 +1,8 @@
 // Stand-in for Youbora's com.npaw.youbora.lib6.plugin.Plugin: keeps its options and the player
 // adapter attached to it, and stops a view through that adapter. The real getAdapter returns the
-// PlayerAdapter that the binding 008 holds; as 008 names this class, the stand-in sits below 008 and
-// sees the adapter through IPlayerAdapter, the part of it the plugin uses.
+// PlayerAdapter that the binding Com.Npaw.Youbora.Lib6 holds; as the binding names this class,
+// the stand-in sits below it and sees the adapter through IPlayerAdapter, the part of it the
+// plugin uses.
 namespace Com.Npaw.Youbora.Lib6.Plugin
 {
     public class YBPlugin : Java.Lang.Object
