@@ -71,7 +71,7 @@ namespace TalveVia.Mobile.AppStart
             builder.RegisterType<TalveViaArabicCurrencyConfiguration>().Keyed<ICurrencyConfiguration>(TalveViaArabicCurrencyConfiguration.Culture)
                    .SingleInstance();
 
-            builder.RegisterType<TalveViaEnglishCurrencyConfiguration>().Keyed<ICurrencyConfiguration>("en")
+            builder.RegisterType<TalveViaEnglishCurrencyConfiguration>().Keyed<ICurrencyConfiguration>(TalveViaEnglishCurrencyConfiguration.Culture)
                    .Keyed<ICurrencyConfiguration>("")
                    .SingleInstance();
 

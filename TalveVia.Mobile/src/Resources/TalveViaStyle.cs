@@ -109,7 +109,7 @@ namespace TalveVia.Mobile.Resources
         {
             [nameof(ColorText)] = Color.FromHex("#fff"),
             [nameof(ColorTextLight)] = Color.FromHex("#9E9E9E"),
-            [nameof(ColorTextDisabled)] = ReferencedColor.FromBase("ColorText").MultiplyAlpha(0.38),
+            [nameof(ColorTextDisabled)] = ReferencedColor.FromBase(nameof(ColorText)).MultiplyAlpha(0.38),
             [nameof(ColorBg)] = Color.FromHex("#111"),
             [nameof(ColorBgDark)] = Color.FromHex("#000"),
             [nameof(ColorExtraBgDark)] = Color.FromHex("#000"),
