@@ -15,7 +15,7 @@ namespace TalveVia.Mobile.Droid
         /// </summary>
         public string CastAppId { get; } = new TalveViaAppSettings().CastAppId;
 
-        public MainApplication(IntPtr handle, JniHandleOwnership transer) : base(handle, transer)
+        public MainApplication(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer)
         {
 
         }
