@@ -131,9 +131,13 @@ namespace TalveVia.Tests
             var newPin = (FloatingLabel)page.FindByName("NewPinDroidEntry");
             async Task<string> SaveAsync(string oldText, string newText)
             {
-                (oldPin.Text, newPin.Text) = (oldText, newText);
                 int count = toasts.Messages.Count;
-                ((IButtonController)page.FindByName("SaveChangesButton")).SendClicked();
+                // Typed and tapped on the main thread, as on Android, where the bindings update.
+                await Device.InvokeOnMainThreadAsync(() =>
+                {
+                    (oldPin.Text, newPin.Text) = (oldText, newText);
+                    ((IButtonController)page.FindByName("SaveChangesButton")).SendClicked();
+                });
                 await SdkXfEngine.WaitUntilAsync(() => toasts.Messages.Count > count);
                 return toasts.Messages.Last();
             }

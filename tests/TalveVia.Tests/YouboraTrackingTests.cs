@@ -20,6 +20,8 @@ using Xunit;
 
 namespace TalveVia.Tests
 {
+    // The current activity and Forms are process-wide, as for the app's other tests.
+    [Collection("SdkStaticState")]
     public class YouboraTrackingTests
     {
         private static ITrackingService ResolveTracking()
